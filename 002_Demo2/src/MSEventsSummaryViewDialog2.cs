@@ -47,7 +47,7 @@ namespace Demo2
         private void newMenuItemMenuItem_Click(object sender, EventArgs e)
         {
             // The new row becomes current before the edit dialog opens on it.
-            regListBindingSource.AddNew();
+            regListBindingSource.Position = regListBindingSource.IndexOf(regListBindingSource.AddNew());
             RegListEditViewDialog editViewDialog = RegListEditViewDialog.Instance(regListBindingSource);
             editViewDialog.ShowDialog();
         }
