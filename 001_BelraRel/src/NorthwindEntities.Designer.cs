@@ -11,7 +11,7 @@ namespace BelraRel {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public class NorthwindEntities : ObjectContext {
+    public partial class NorthwindEntities : ObjectContext {
         #region Private Fields
         private ObjectQuery<Categories> _Categories;
         private ObjectQuery<CustomerDemographics> _CustomerDemographics;

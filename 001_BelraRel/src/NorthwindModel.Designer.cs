@@ -653,6 +653,215 @@ namespace BelraRel {
             }
         }
     }
+
+    // Alphabetical list of products
+    [Serializable()]
+    [DataContract(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Alphabetical_list_of_products")]
+    public class Alphabetical_list_of_products : EntityObject {
+        public static Alphabetical_list_of_products CreateAlphabetical_list_of_products(int productID, string productName, bool discontinued, string categoryName) {
+            Alphabetical_list_of_products alphabetical_list_of_products = new Alphabetical_list_of_products();
+            alphabetical_list_of_products.ProductID = productID;
+            alphabetical_list_of_products.ProductName = productName;
+            alphabetical_list_of_products.Discontinued = discontinued;
+            alphabetical_list_of_products.CategoryName = categoryName;
+            return alphabetical_list_of_products;
+        }
+
+        private int _ProductID;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int ProductID {
+            get {
+                return _ProductID;
+            }
+            set {
+                ReportPropertyChanging("ProductID");
+                _ProductID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ProductID");
+            }
+        }
+
+        private string _ProductName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public string ProductName {
+            get {
+                return _ProductName;
+            }
+            set {
+                ReportPropertyChanging("ProductName");
+                _ProductName = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("ProductName");
+            }
+        }
+
+        private Nullable<int> _SupplierID;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<int> SupplierID {
+            get {
+                return _SupplierID;
+            }
+            set {
+                ReportPropertyChanging("SupplierID");
+                _SupplierID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("SupplierID");
+            }
+        }
+
+        private Nullable<int> _CategoryID;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<int> CategoryID {
+            get {
+                return _CategoryID;
+            }
+            set {
+                ReportPropertyChanging("CategoryID");
+                _CategoryID = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CategoryID");
+            }
+        }
+
+        private string _QuantityPerUnit;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public string QuantityPerUnit {
+            get {
+                return _QuantityPerUnit;
+            }
+            set {
+                ReportPropertyChanging("QuantityPerUnit");
+                _QuantityPerUnit = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("QuantityPerUnit");
+            }
+        }
+
+        private Nullable<decimal> _UnitPrice;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<decimal> UnitPrice {
+            get {
+                return _UnitPrice;
+            }
+            set {
+                ReportPropertyChanging("UnitPrice");
+                _UnitPrice = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("UnitPrice");
+            }
+        }
+
+        private Nullable<short> _UnitsInStock;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<short> UnitsInStock {
+            get {
+                return _UnitsInStock;
+            }
+            set {
+                ReportPropertyChanging("UnitsInStock");
+                _UnitsInStock = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("UnitsInStock");
+            }
+        }
+
+        private Nullable<short> _UnitsOnOrder;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<short> UnitsOnOrder {
+            get {
+                return _UnitsOnOrder;
+            }
+            set {
+                ReportPropertyChanging("UnitsOnOrder");
+                _UnitsOnOrder = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("UnitsOnOrder");
+            }
+        }
+
+        private Nullable<short> _ReorderLevel;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<short> ReorderLevel {
+            get {
+                return _ReorderLevel;
+            }
+            set {
+                ReportPropertyChanging("ReorderLevel");
+                _ReorderLevel = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ReorderLevel");
+            }
+        }
+
+        private bool _Discontinued;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public bool Discontinued {
+            get {
+                return _Discontinued;
+            }
+            set {
+                ReportPropertyChanging("Discontinued");
+                _Discontinued = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Discontinued");
+            }
+        }
+
+        private string _CategoryName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public string CategoryName {
+            get {
+                return _CategoryName;
+            }
+            set {
+                ReportPropertyChanging("CategoryName");
+                _CategoryName = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("CategoryName");
+            }
+        }
+    }
+
+    // Category Sales for 1997
+    [Serializable()]
+    [DataContract(IsReference=true)]
+    [EdmEntityTypeAttribute(NamespaceName="NorthwindModel", Name="Category_Sales_for_1997")]
+    public class Category_Sales_for_1997 : EntityObject {
+        public static Category_Sales_for_1997 CreateCategory_Sales_for_1997(string categoryName) {
+            Category_Sales_for_1997 category_Sales_for_1997 = new Category_Sales_for_1997();
+            category_Sales_for_1997.CategoryName = categoryName;
+            return category_Sales_for_1997;
+        }
+
+        private string _CategoryName;
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public string CategoryName {
+            get {
+                return _CategoryName;
+            }
+            set {
+                ReportPropertyChanging("CategoryName");
+                _CategoryName = StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("CategoryName");
+            }
+        }
+
+        private Nullable<decimal> _CategorySales;
+        [EdmScalarPropertyAttribute()]
+        [DataMemberAttribute()]
+        public Nullable<decimal> CategorySales {
+            get {
+                return _CategorySales;
+            }
+            set {
+                ReportPropertyChanging("CategorySales");
+                _CategorySales = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("CategorySales");
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -1,0 +1,7 @@
+namespace BelraRel {
+    public partial class NorthwindEntities {
+        static NorthwindEntities() {
+            EdmSchemaResources.SchemaResources.Install();
+        }
+    }
+}
