@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using BelraRel;
 using Xunit;
 
@@ -123,6 +125,19 @@ namespace Tests
                 var shipped = orders.Where(o => o.ShippedDate != null).Select(o => o.OrderID).OrderBy(i => i).ToList();
                 Assert.Equal(shipped, northwind.Summary_of_Sales_by_Quarter.Select(s => s.OrderID).ToList().OrderBy(i => i));
                 Assert.Equal(shipped, northwind.Summary_of_Sales_by_Year.Select(s => s.OrderID).ToList().OrderBy(i => i));
+            }
+        }
+
+        [Fact]
+        public void TestAJAXPageIsServedWithTheScriptManagersScripts()
+        {
+            using (var web = new WebClient())
+            {
+                string page = web.DownloadString("http://127.0.0.1:8080/TestAJAX.aspx");
+                Assert.Contains("id=\"form1\"", page);
+                Assert.Contains("PageRequestManager._initialize('ScriptManager1'", page);
+                string script = Regex.Match(page, "src=\"(/ScriptResource.axd[^\"]*)\"").Groups[1].Value.Replace("&amp;", "&");
+                Assert.Contains("Type.registerNamespace", web.DownloadString("http://127.0.0.1:8080" + script));
             }
         }
     }
