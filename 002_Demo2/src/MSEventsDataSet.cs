@@ -61,7 +61,7 @@ namespace Demo2.MSEventsDataSetTableAdapters
     /// <summary>Reads a table of the events database (MSEvents.db beside the program).</summary>
     public abstract class TableAdapter
     {
-        internal static string ConnectionString =
+        private static readonly string ConnectionString =
             "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MSEvents.db");
 
         private readonly string selectCommandText;
