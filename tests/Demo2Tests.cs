@@ -20,22 +20,11 @@ namespace Tests
         {
             foreach (Type dialog in Dialogs)
                 dialog.GetField("defaultInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            Exception error = null;
-            var start = new Timer { Interval = 50 };
-            start.Tick += (s, e) =>
+            Gui.WhenOpen<MSEventsSummaryViewDialog>(summary =>
             {
-                start.Stop();
-                foreach (Form form in Application.OpenForms)
-                    if (form is MSEventsSummaryViewDialog summary)
-                    {
-                        try { body(summary); } catch (Exception ex) { error = ex; }
-                        if (!summary.IsDisposed) summary.Close();
-                        return;
-                    }
-            };
-            start.Start();
-            typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            if (error != null) throw new Exception("in the program", error);
+                body(summary);
+                if (!summary.IsDisposed) summary.Close();
+            }, () => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
         }
 
         static T Named<T>(Control owner, string name) where T : Control => (T)owner.Controls.Find(name, false)[0];

@@ -11,23 +11,26 @@ namespace Tests
     // `onOpen` from inside the modal loop; `onOpen` must close it.
     static class Gui
     {
-        public static void WhenOpen<T>(Action<T> onOpen, Action step) where T : Form
+        public static void WhenOpen<T>(Action<T> onOpen, Action step) where T : Form =>
+            WhenOpen(f => f is T, f => onOpen((T)f), typeof(T).Name, step);
+
+        static void WhenOpen(Func<Form, bool> match, Action<Form> onOpen, string name, Action step)
         {
             Exception error = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T t && f.Visible)
+                    if (match(f) && f.Visible)
                     {
                         timer.Stop();
-                        try { onOpen(t); } catch (Exception ex) { error = ex; t.Close(); }
+                        try { onOpen(f); } catch (Exception ex) { error = ex; if (!f.IsDisposed) f.Close(); }
                         return;
                     }
             };
             timer.Start();
             try { step(); } finally { timer.Stop(); timer.Dispose(); }
-            if (error != null) throw new Exception("in " + typeof(T).Name, error);
+            if (error != null) throw new Exception("in " + name, error);
         }
 
         public static T Get<T>(object owner, string field) =>
@@ -42,20 +45,11 @@ namespace Tests
         {
             string text = null;
             var boxType = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            WhenOpen(f => f.GetType() == boxType, box =>
             {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType() == boxType)
-                    {
-                        timer.Stop();
-                        text = (string)boxType.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                        f.Close();
-                        return;
-                    }
-            };
-            timer.Start();
-            try { step(); } finally { timer.Stop(); timer.Dispose(); }
+                text = (string)boxType.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Close();
+            }, "the message box", step);
             return text;
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using WinMoStdVB;
 using WinMoStdVB.My;
 using Xunit;
@@ -12,17 +11,13 @@ namespace Tests
         public void DoitSaysHelloToTheTypedName()
         {
             string said = null;
-            var start = new Timer { Interval = 50 };
-            start.Tick += (s, e) =>
+            Gui.WhenOpen<Form1>(form =>
             {
-                start.Stop();
-                Form1 form = MyProject.Forms.Form1;
+                Assert.Same(MyProject.Forms.Form1, form);
                 form.TextBox1.Text = "Ada";
                 said = Gui.MessageOf(() => form.MenuItem1.PerformClick());
                 form.Close();
-            };
-            start.Start();
-            Form1.Main();
+            }, Form1.Main);
             Assert.Equal("Hello Ada", said);
         }
 
