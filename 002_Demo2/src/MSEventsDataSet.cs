@@ -39,7 +39,7 @@ namespace Demo2
         {
             public RegListDataTable() : base("RegList")
             {
-                // New registrations take keys -1, -2, ... until the database gives them theirs.
+                // New registrations take keys -1, -2, ..., which never clash with the database's.
                 DataColumn regId = Columns.Add("RegId", typeof(int));
                 regId.AutoIncrement = true;
                 regId.AutoIncrementSeed = -1;
