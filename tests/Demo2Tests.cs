@@ -56,10 +56,14 @@ namespace Tests
                     var presenter = Gui.Get<TextBox>(edit, "presenterTextBox");
                     Assert.Equal("Ann Lee", presenter.Text);
                     presenter.Text = "Bo Diaz";
+                    Gui.Get<TextBox>(edit, "eventDateTextBox").Text = "";
                     edit.Close();
                 }, Gui.Get<MenuItem>(summary, "editMenuItemMenuItem").PerformClick);
             });
             Assert.Equal("Bo Diaz", row.Row["Presenter"]);
+            // A cleared date and the untouched empty EventType are stored as no value, not as "" or year 1.
+            Assert.Equal(DBNull.Value, row.Row["EventDate"]);
+            Assert.Equal(DBNull.Value, row.Row["EventType"]);
         }
 
         [Fact]
@@ -101,6 +105,7 @@ namespace Tests
                     }, Gui.Get<MenuItem>(view, "editMenuItemMenuItem").PerformClick);
                 }, () => Gui.Raise(Gui.Get<DataGrid>(summary, "regListDataGrid"), "OnClick", EventArgs.Empty));
                 Assert.Equal("Confirmed", ((DataRowView)registrations[1])["Status"]);
+                Assert.Equal(DBNull.Value, ((DataRowView)registrations[1])["Email"]);
             });
         }
 

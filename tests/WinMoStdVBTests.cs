@@ -10,15 +10,19 @@ namespace Tests
         [Fact]
         public void DoitSaysHelloToTheTypedName()
         {
-            string said = null;
-            Gui.WhenOpen<Form1>(form =>
+            // The second start, after the first form has closed, gets a new default form.
+            foreach (string name in new[] { "Ada", "Bo" })
             {
-                Assert.Same(MyProject.Forms.Form1, form);
-                form.TextBox1.Text = "Ada";
-                said = Gui.MessageOf(() => form.MenuItem1.PerformClick());
-                form.Close();
-            }, Form1.Main);
-            Assert.Equal("Hello Ada", said);
+                string said = null;
+                Gui.WhenOpen<Form1>(form =>
+                {
+                    Assert.Same(MyProject.Forms.Form1, form);
+                    form.TextBox1.Text = name;
+                    said = Gui.MessageOf(() => form.MenuItem1.PerformClick());
+                    form.Close();
+                }, Form1.Main);
+                Assert.Equal("Hello " + name, said);
+            }
         }
 
         [Fact]

@@ -8,6 +8,7 @@ namespace Demo2
         private static MSEventsEditViewDialog defaultInstance;
         public MSEventsEditViewDialog() {
             InitializeComponent();
+            RegListEditViewDialog.AttachEmptyIsDBNull(Controls);
         }
 
         private void MSEventsEditViewDialog_Closing(object sender, System.ComponentModel.CancelEventArgs e) {

@@ -8,7 +8,11 @@ namespace Demo2
         private static RegListEditViewDialog defaultInstance;
         public RegListEditViewDialog() {
             InitializeComponent();
-            foreach (Control control in Controls) {
+            AttachEmptyIsDBNull(Controls);
+        }
+
+        internal static void AttachEmptyIsDBNull(Control.ControlCollection controls) {
+            foreach (Control control in controls) {
                 foreach (Binding binding in control.DataBindings) {
                     binding.Parse += EmptyIsDBNull;
                 }
@@ -18,7 +22,11 @@ namespace Demo2
         private static void EmptyIsDBNull(object sender, ConvertEventArgs e) {
             // A new registration has no EventId or UpdateDt yet: an empty box is stored as DBNull
             // rather than failing to parse, which would refuse validation and so keep Close from closing.
-            if ("".Equals(e.Value) && e.DesiredType != typeof(string)) {
+            // Every box is written back on closing, so a text field that had no value and is still
+            // empty keeps DBNull too, and the summaries go on hiding it.
+            Binding binding = (Binding)sender;
+            if ("".Equals(e.Value) && (e.DesiredType != typeof(string)
+                || ((System.Data.DataRowView)binding.BindingManagerBase.Current)[binding.BindingMemberInfo.BindingField] == System.DBNull.Value)) {
                 e.Value = System.DBNull.Value;
             }
         }

@@ -62,7 +62,7 @@ namespace WinMoStdVB.My
                     if ((this.m_ThreadStaticValue == null) || (this.m_ThreadStaticValue.Length == 0))
                     {
                         Random random = new Random();
-                        this.m_ThreadStaticValue = string.Format(CultureInfo.CurrentCulture, "{0}.Microsoft.VisualBasic.CompilerServices.ProjectData", new object[] { random.Next() });
+                        this.m_ThreadStaticValue = string.Format(CultureInfo.CurrentCulture, "{0}.{1}.Microsoft.VisualBasic.CompilerServices.ProjectData", new object[] { typeof(T), random.Next() });
                     }
                     LocalDataStoreSlot namedDataSlot = Thread.GetNamedDataSlot(this.m_ThreadStaticValue);
                     object objectValue = RuntimeHelpers.GetObjectValue(Thread.GetData(namedDataSlot));

@@ -89,7 +89,7 @@ namespace WinMoStdVB.My
                     ProjectData.SetProjectError(exception);
                     return true;
                 }
-                if (Instance == null)
+                if (Instance == null || Instance.IsDisposed)
                 {
                     if (m_FormBeingCreated != null)
                     {
