@@ -82,14 +82,14 @@ namespace WinMoStdVB.My
             }
 
             [DebuggerHidden()]
-            private static T Create__Instance__<T>(T Instance) where T : Form, new()
+            private static T Create__Instance__<T>(T instance) where T : Form, new()
             {
                 bool SetProjectError(Exception exception)
                 {
                     ProjectData.SetProjectError(exception);
                     return true;
                 }
-                if (Instance == null || Instance.IsDisposed)
+                if (instance == null || instance.IsDisposed)
                 {
                     if (m_FormBeingCreated != null)
                     {
@@ -107,17 +107,17 @@ namespace WinMoStdVB.My
                     {
                         return (T)Activator.CreateInstance(typeof(T));
                     }
-                    catch (System.Reflection.TargetInvocationException TargetInvocationException) when (SetProjectError(TargetInvocationException) && TargetInvocationException.InnerException != null)
+                    catch (System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
                     {
-                        string StrMessage = Utils.GetResourceString("WinForms_SeeInnerException", new string[] { TargetInvocationException.InnerException.Message });
-                        throw new InvalidOperationException(StrMessage, TargetInvocationException.InnerException);
+                        string message = Utils.GetResourceString("WinForms_SeeInnerException", new string[] { ex.InnerException.Message });
+                        throw new InvalidOperationException(message, ex.InnerException);
                     }
                     finally
                     {
                         m_FormBeingCreated.Remove(typeof(T));
                     }
                 }
-                return Instance;
+                return instance;
             }
 
             [DebuggerHidden()]

@@ -13,7 +13,6 @@ using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Threading;
 
 namespace WinMoStdVB.My
@@ -48,7 +47,7 @@ namespace WinMoStdVB.My
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never), global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
         internal sealed class ThreadSafeObjectProvider<T> where T : new()
         {
-            private string m_ThreadStaticValue;
+            private string m_SlotName;
 
             [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never), DebuggerHidden()]
             public ThreadSafeObjectProvider()
@@ -59,20 +58,18 @@ namespace WinMoStdVB.My
             {
                 get
                 {
-                    if ((this.m_ThreadStaticValue == null) || (this.m_ThreadStaticValue.Length == 0))
+                    if ((this.m_SlotName == null) || (this.m_SlotName.Length == 0))
                     {
-                        Random random = new Random();
-                        this.m_ThreadStaticValue = string.Format(CultureInfo.CurrentCulture, "{0}.{1}.Microsoft.VisualBasic.CompilerServices.ProjectData", new object[] { typeof(T), random.Next() });
+                        this.m_SlotName = string.Format(CultureInfo.CurrentCulture, "{0}.{1}.Microsoft.VisualBasic.CompilerServices.ProjectData", typeof(T), new Random().Next());
                     }
-                    LocalDataStoreSlot namedDataSlot = Thread.GetNamedDataSlot(this.m_ThreadStaticValue);
-                    object objectValue = RuntimeHelpers.GetObjectValue(Thread.GetData(namedDataSlot));
-                    T local = Conversions.ToGenericParameter<T>(RuntimeHelpers.GetObjectValue(objectValue));
-                    if (local == null)
+                    LocalDataStoreSlot namedDataSlot = Thread.GetNamedDataSlot(this.m_SlotName);
+                    T instance = Conversions.ToGenericParameter<T>(Thread.GetData(namedDataSlot));
+                    if (instance == null)
                     {
-                        local = new T();
-                        Thread.SetData(namedDataSlot, local);
+                        instance = new T();
+                        Thread.SetData(namedDataSlot, instance);
                     }
-                    return local;
+                    return instance;
                 }
             }
         }

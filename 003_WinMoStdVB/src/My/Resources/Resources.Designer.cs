@@ -17,8 +17,7 @@ namespace WinMoStdVB.My.Resources
             {
                 if ((_resMgr == null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WinMoStdVB.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    _resMgr = new global::System.Resources.ResourceManager("WinMoStdVB.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
